@@ -5,7 +5,7 @@ namespace UnityEngine {
 		public static implicit operator bool (Object o) => o != null;
 	}
 	public struct Vector3 {
-		public float x, y, z;
+		public float x;
 	}
 	public class Transform {
 		public Vector3 position;
